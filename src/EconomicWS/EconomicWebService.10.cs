@@ -5,49 +5,8 @@ namespace EconomicWS {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="EconomicWebServiceSoap", Namespace="http://e-conomic.com")]
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback Account_GetIsAccessibleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetIsAccessibleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetBlockDirectEntriesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetBlockDirectEntriesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetVatAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetVatAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetContraAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetContraAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetOpeningAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetOpeningAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetTotalFromOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetTotalFromOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetBalanceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetDepartmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetDepartmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_GetDistributionKeyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Account_SetDistributionKeyOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AccountingPeriod_GetDataOperationCompleted;
-
 
         private void OnAccount_SetDebitCreditOperationCompleted(object arg) {
             if ((Account_SetDebitCreditCompleted != null)) {
@@ -597,6 +556,22 @@ namespace EconomicWS {
         /// <remarks/>
         public void AccountingPeriod_GetDataArrayAsync(AccountingPeriodHandle[] entityHandles) {
             this.AccountingPeriod_GetDataArrayAsync(entityHandles, null);
+        }
+        
+        /// <remarks/>
+        public void AccountingPeriod_GetDataArrayAsync(AccountingPeriodHandle[] entityHandles, object userState) {
+            if ((this.AccountingPeriod_GetDataArrayOperationCompleted == null)) {
+                this.AccountingPeriod_GetDataArrayOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAccountingPeriod_GetDataArrayOperationCompleted);
+            }
+            this.InvokeAsync("AccountingPeriod_GetDataArray", new object[] {
+                        entityHandles}, this.AccountingPeriod_GetDataArrayOperationCompleted, userState);
+        }
+        
+        private void OnAccountingPeriod_GetDataArrayOperationCompleted(object arg) {
+            if ((this.AccountingPeriod_GetDataArrayCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AccountingPeriod_GetDataArrayCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -501,6 +501,13 @@ namespace EconomicWS {
             }
             this.InvokeAsync("SubscriptionLine_GetAll", new object[0], this.SubscriptionLine_GetAllOperationCompleted, userState);
         }
+        
+        private void OnSubscriptionLine_GetAllOperationCompleted(object arg) {
+            if ((this.SubscriptionLine_GetAllCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SubscriptionLine_GetAllCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -7,28 +7,7 @@ namespace EconomicWS {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="EconomicWebServiceSoap", Namespace="http://e-conomic.com")]
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetAllUpdatedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_FindApprovedByDateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_DeleteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetIdOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetProjectOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetActivityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetEmployeeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback TimeEntry_GetDateOperationCompleted;
         
         /// <remarks/>
         public event BudgetFigure_GetUnit1CompletedEventHandler BudgetFigure_GetUnit1Completed;

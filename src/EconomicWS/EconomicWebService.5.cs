@@ -1,5 +1,13 @@
 namespace EconomicWS {
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Quotation_GetDeliveryCountry", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Quotation_GetDeliveryCountry(QuotationHandle quotationHandle) {
+            object[] results = this.Invoke("Quotation_GetDeliveryCountry", new object[] {
+                        quotationHandle});
+            return ((string)(results[0]));
+        }
+
         /// <summary>
         /// The completion delegate is created on first use and then cached in a field, so repeated
         /// calls reuse one delegate. If two threads race past the null check, each builds a
@@ -529,6 +537,13 @@ namespace EconomicWS {
             // The call returns at once. The gross amount arrives only through the completion
             // callback on the captured context.
             InvokeAsync("Quotation_GetGrossAmount", new object[] { quotationHandle }, Quotation_GetGrossAmountOperationCompleted, userState);
+        }
+
+        private void OnQuotation_GetGrossAmountOperationCompleted(object arg) {
+            if ((this.Quotation_GetGrossAmountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Quotation_GetGrossAmountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -641,5 +641,21 @@ namespace EconomicWS
             // apart.
             this.InventoryLocation_GetDataAsync(entityHandle, null);
         }
+        
+        /// <remarks/>
+        public void InventoryLocation_GetDataAsync(InventoryLocationHandle entityHandle, object userState) {
+            if ((this.InventoryLocation_GetDataOperationCompleted == null)) {
+                this.InventoryLocation_GetDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnInventoryLocation_GetDataOperationCompleted);
+            }
+            this.InvokeAsync("InventoryLocation_GetData", new object[] {
+                        entityHandle}, this.InventoryLocation_GetDataOperationCompleted, userState);
+        }
+        
+        private void OnInventoryLocation_GetDataOperationCompleted(object arg) {
+            if ((this.InventoryLocation_GetDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.InventoryLocation_GetDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

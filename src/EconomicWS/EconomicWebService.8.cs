@@ -14,52 +14,15 @@ namespace EconomicWS {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="EconomicWebServiceSoap", Namespace="http://e-conomic.com")]
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback Department_UpdateFromDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetDataArrayOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_CreateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetAllOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_FindByNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_FindByNumberListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_FindByNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetAllUpdatedOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_DeleteOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_GetIsAccessibleOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_SetNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Department_SetIsAccessibleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DistributionKey_UpdateFromDataArrayOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DistributionKey_UpdateFromDataOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DistributionKey_GetDataOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DistributionKey_GetDataArrayOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DistributionKey_GetAllOperationCompleted;
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Department_UpdateFromData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DepartmentHandle Department_UpdateFromData(DepartmentData data) {
+            object[] results = this.Invoke("Department_UpdateFromData", new object[] {
+                        data});
+            return ((DepartmentHandle)(results[0]));
+        }
 
         /// <remarks/>
         public void Department_UpdateFromDataAsync(DepartmentData data, object userState) {
@@ -672,6 +635,22 @@ namespace EconomicWS {
         public void DistributionKey_FindByNumberAsync(int number)
         {
             this.DistributionKey_FindByNumberAsync(number, null);
+        }
+        
+        /// <remarks/>
+        public void DistributionKey_FindByNumberAsync(int number, object userState) {
+            if ((this.DistributionKey_FindByNumberOperationCompleted == null)) {
+                this.DistributionKey_FindByNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDistributionKey_FindByNumberOperationCompleted);
+            }
+            this.InvokeAsync("DistributionKey_FindByNumber", new object[] {
+                        number}, this.DistributionKey_FindByNumberOperationCompleted, userState);
+        }
+        
+        private void OnDistributionKey_FindByNumberOperationCompleted(object arg) {
+            if ((this.DistributionKey_FindByNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DistributionKey_FindByNumberCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -1,6 +1,14 @@
 namespace EconomicWS {
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/CashBook_SetName", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void CashBook_SetName(CashBookHandle cashBookHandle, string value) {
+            this.Invoke("CashBook_SetName", new object[] {
+                        cashBookHandle,
+                        value});
+        }
+        
+        /// <remarks/>
         public void CashBook_SetNameAsync(CashBookHandle cashBookHandle, string value, object userState) {
             // The completion delegate is created on first use and then reused for every later call
             // to this operation on the same proxy instance.
@@ -675,6 +683,13 @@ namespace EconomicWS {
             this.InvokeAsync("CashBookEntry_SetAccount", new object[] {
                         cashBookEntryHandle,
                         valueHandle}, this.CashBookEntry_SetAccountOperationCompleted, userState);
+        }
+        
+        private void OnCashBookEntry_SetAccountOperationCompleted(object arg) {
+            if ((this.CashBookEntry_SetAccountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CashBookEntry_SetAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -6,10 +6,13 @@ namespace EconomicWS {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using log4net;
     
     
     /// <remarks/>
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private static readonly ILog _log = LogManager.GetLogger(typeof(EconomicWebService));
         
         /// <remarks/>
         public string AppIdentifierHeader { get; set; }
@@ -46,6 +49,22 @@ namespace EconomicWS {
 
             //Only return contacts where account equals debtornumber
             return contacts.Where(c => c.DebtorHandle.Number == debtorNumber).Select(c => c.Handle).ToArray();
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/DebtorContact_FindByName", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorContactHandle[] DebtorContact_FindByName(string name) {
+            object[] results = this.Invoke("DebtorContact_FindByName", new object[] {
+                        name});
+            return ((DebtorContactHandle[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/DebtorContact_GetDataArray", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorContactData[] DebtorContact_GetDataArray(DebtorContactHandle[] entityHandles) {
+            object[] results = this.Invoke("DebtorContact_GetDataArray", new object[] {
+                        entityHandles});
+            return ((DebtorContactData[])(results[0]));
         }
 
         protected override System.Net.WebRequest GetWebRequest(Uri uri)
@@ -86,6 +105,19 @@ namespace EconomicWS {
                 // assignment changes it.
                 this.useDefaultCredentialsSetExplicitly = true;
             }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
         
         /// <remarks/>

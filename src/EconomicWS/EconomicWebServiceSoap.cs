@@ -6,11 +6,6 @@ namespace EconomicWS {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.79.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="EconomicWebServiceSoap", Namespace="http://e-conomic.com")]
     public partial class EconomicWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
