@@ -66,6 +66,123 @@ namespace EconomicWS {
                         entityHandles});
             return ((DebtorContactData[])(results[0]));
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Connect", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Connect(int agreementNumber, string userName, string password) {
+            this.Invoke("Connect", new object[] {
+                        agreementNumber,
+                        userName,
+                        password});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Disconnect", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Disconnect() {
+            this.Invoke("Disconnect", new object[0]);
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Debtor_GetAll", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorHandle[] Debtor_GetAll() {
+            object[] results = this.Invoke("Debtor_GetAll", new object[0]);
+            return ((DebtorHandle[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Debtor_FindByNumber", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorHandle Debtor_FindByNumber(string number) {
+            object[] results = this.Invoke("Debtor_FindByNumber", new object[] {
+                        number});
+            return ((DebtorHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Debtor_CreateFromData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorHandle Debtor_CreateFromData(DebtorData data) {
+            object[] results = this.Invoke("Debtor_CreateFromData", new object[] {
+                        data});
+            return ((DebtorHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Debtor_GetData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorData Debtor_GetData(DebtorHandle entityHandle) {
+            object[] results = this.Invoke("Debtor_GetData", new object[] {
+                        entityHandle});
+            return ((DebtorData)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Debtor_SetEmail", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Debtor_SetEmail(DebtorHandle debtorHandle, string value) {
+            this.Invoke("Debtor_SetEmail", new object[] {
+                        debtorHandle,
+                        value});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/DebtorContact_CreateFromData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DebtorContactHandle DebtorContact_CreateFromData(DebtorContactData data) {
+            object[] results = this.Invoke("DebtorContact_CreateFromData", new object[] {
+                        data});
+            return ((DebtorContactHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Order_CreateFromData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public OrderHandle Order_CreateFromData(OrderData data) {
+            object[] results = this.Invoke("Order_CreateFromData", new object[] {
+                        data});
+            return ((OrderHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Order_GetData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public OrderData Order_GetData(OrderHandle entityHandle) {
+            object[] results = this.Invoke("Order_GetData", new object[] {
+                        entityHandle});
+            return ((OrderData)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/OrderLine_CreateFromData", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public OrderLineHandle OrderLine_CreateFromData(OrderLineData data) {
+            object[] results = this.Invoke("OrderLine_CreateFromData", new object[] {
+                        data});
+            return ((OrderLineHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Product_GetAll", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ProductHandle[] Product_GetAll() {
+            object[] results = this.Invoke("Product_GetAll", new object[0]);
+            return ((ProductHandle[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Product_GetDataArray", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ProductData[] Product_GetDataArray(ProductHandle[] entityHandles) {
+            object[] results = this.Invoke("Product_GetDataArray", new object[] {
+                        entityHandles});
+            return ((ProductData[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/Product_FindByNumber", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ProductHandle Product_FindByNumber(string number) {
+            object[] results = this.Invoke("Product_FindByNumber", new object[] {
+                        number});
+            return ((ProductHandle)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://e-conomic.com/ProductGroup_GetName", RequestNamespace="http://e-conomic.com", ResponseNamespace="http://e-conomic.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ProductGroup_GetName(ProductGroupHandle productGroupHandle) {
+            object[] results = this.Invoke("ProductGroup_GetName", new object[] {
+                        productGroupHandle});
+            return ((string)(results[0]));
+        }
 
         protected override System.Net.WebRequest GetWebRequest(Uri uri)
         {

@@ -316,6 +316,22 @@ namespace EconomicWS
     [System.Diagnostics.DebuggerStepThrough]
     [System.ComponentModel.DesignerCategory("code")]
     [System.Xml.Serialization.XmlType(Namespace = "http://e-conomic.com")]
+    public partial class OrderLineHandle
+    {
+        private int idField;
+
+        public int Id
+        {
+            get { return this.idField; }
+            set { this.idField = value; }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.79.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://e-conomic.com")]
     public partial class ProductHandle
     {
         private string numberField;
@@ -527,6 +543,10 @@ namespace EconomicWS
 
         private DebtorHandle debtorHandleField;
 
+        private string nameField;
+
+        private string emailField;
+
         public DebtorContactHandle Handle
         {
             get { return this.handleField; }
@@ -537,6 +557,18 @@ namespace EconomicWS
         {
             get { return this.debtorHandleField; }
             set { this.debtorHandleField = value; }
+        }
+
+        public string Name
+        {
+            get { return this.nameField; }
+            set { this.nameField = value; }
+        }
+
+        public string Email
+        {
+            get { return this.emailField; }
+            set { this.emailField = value; }
         }
     }
 
@@ -658,6 +690,190 @@ namespace EconomicWS
         CreditorInvoice = 2,
         CreditorPayment = 3,
         ManualDebtorInvoice = 4,
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.79.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://e-conomic.com")]
+    public partial class DebtorData
+    {
+        private DebtorHandle handleField;
+
+        private string numberField;
+
+        private string nameField;
+
+        private string emailField;
+
+        private string addressField;
+
+        private string postalCodeField;
+
+        private string cityField;
+
+        public DebtorHandle Handle
+        {
+            get { return this.handleField; }
+            set { this.handleField = value; }
+        }
+
+        public string Number
+        {
+            get { return this.numberField; }
+            set { this.numberField = value; }
+        }
+
+        public string Name
+        {
+            get { return this.nameField; }
+            set { this.nameField = value; }
+        }
+
+        public string Email
+        {
+            get { return this.emailField; }
+            set { this.emailField = value; }
+        }
+
+        public string Address
+        {
+            get { return this.addressField; }
+            set { this.addressField = value; }
+        }
+
+        public string PostalCode
+        {
+            get { return this.postalCodeField; }
+            set { this.postalCodeField = value; }
+        }
+
+        public string City
+        {
+            get { return this.cityField; }
+            set { this.cityField = value; }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.79.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://e-conomic.com")]
+    public partial class OrderData
+    {
+        private OrderHandle handleField;
+
+        private int numberField;
+
+        private DebtorHandle debtorHandleField;
+
+        private string otherReferenceField;
+
+        private string deliveryAddressField;
+
+        private string deliveryPostalCodeField;
+
+        private string deliveryCityField;
+
+        public OrderHandle Handle
+        {
+            get { return this.handleField; }
+            set { this.handleField = value; }
+        }
+
+        public int Number
+        {
+            get { return this.numberField; }
+            set { this.numberField = value; }
+        }
+
+        public DebtorHandle DebtorHandle
+        {
+            get { return this.debtorHandleField; }
+            set { this.debtorHandleField = value; }
+        }
+
+        public string OtherReference
+        {
+            get { return this.otherReferenceField; }
+            set { this.otherReferenceField = value; }
+        }
+
+        public string DeliveryAddress
+        {
+            get { return this.deliveryAddressField; }
+            set { this.deliveryAddressField = value; }
+        }
+
+        public string DeliveryPostalCode
+        {
+            get { return this.deliveryPostalCodeField; }
+            set { this.deliveryPostalCodeField = value; }
+        }
+
+        public string DeliveryCity
+        {
+            get { return this.deliveryCityField; }
+            set { this.deliveryCityField = value; }
+        }
+    }
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.79.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://e-conomic.com")]
+    public partial class OrderLineData
+    {
+        private OrderLineHandle handleField;
+
+        private OrderHandle orderHandleField;
+
+        private ProductHandle productHandleField;
+
+        private string descriptionField;
+
+        private decimal quantityField;
+
+        private decimal unitNetPriceField;
+
+        public OrderLineHandle Handle
+        {
+            get { return this.handleField; }
+            set { this.handleField = value; }
+        }
+
+        public OrderHandle OrderHandle
+        {
+            get { return this.orderHandleField; }
+            set { this.orderHandleField = value; }
+        }
+
+        public ProductHandle ProductHandle
+        {
+            get { return this.productHandleField; }
+            set { this.productHandleField = value; }
+        }
+
+        public string Description
+        {
+            get { return this.descriptionField; }
+            set { this.descriptionField = value; }
+        }
+
+        public decimal Quantity
+        {
+            get { return this.quantityField; }
+            set { this.quantityField = value; }
+        }
+
+        public decimal UnitNetPrice
+        {
+            get { return this.unitNetPriceField; }
+            set { this.unitNetPriceField = value; }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.6.79.0")]
