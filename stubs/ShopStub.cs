@@ -103,7 +103,7 @@ namespace Stubs
 
             var target = Path.Combine(_uploadFolder, handler, Path.GetFileName(fileName));
             Directory.CreateDirectory(Path.GetDirectoryName(target));
-            File.WriteAllText(target, data, Encoding.UTF8);
+            File.WriteAllText(target, data);
             _log.WriteLine("  stored " + target);
         }
 

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using EconomicWS;
 using log4net;
+using Selletec.ErpLink.Contracts;
 
 namespace Selletec.ErpLink.Economic
 {

@@ -1,0 +1,7 @@
+namespace Selletec.ErpLink.Contracts
+{
+    public enum ImportProgram
+    {
+        Economic
+    }
+}
