@@ -7,13 +7,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Stubs
 {
-    public class EconomicStub : IDisposable
+    public class EconomicStub : HttpStub
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Api = "http://e-conomic.com";
@@ -37,7 +35,6 @@ namespace Stubs
             { "Product", "Number" }, { "ProductGroup", "Number" },
         };
 
-        private readonly HttpListener _listener = new HttpListener();
         private readonly XElement _account;
         private readonly Dictionary<string, List<XElement>> _records = new Dictionary<string, List<XElement>>();
         private readonly HashSet<string> _sessions = new HashSet<string>();
@@ -50,9 +47,7 @@ namespace Stubs
             foreach (var kind in Keys.Keys)
                 _records[kind] = data.Elements(kind).ToList();
             _log = log;
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            Listen(prefix);
         }
 
         /// <summary>The stored records of one kind, as the proxy's data class would carry them.</summary>
@@ -61,23 +56,7 @@ namespace Stubs
             return _records[kind];
         }
 
-        public void Dispose()
-        {
-            _listener.Close();
-        }
-
-        private void Serve()
-        {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = _listener.GetContext(); }
-                catch (Exception) { return; }
-                Handle(context);
-            }
-        }
-
-        private void Handle(HttpListenerContext context)
+        protected override void Handle(HttpListenerContext context)
         {
             XElement reply;
             var status = 200;
@@ -103,12 +82,7 @@ namespace Stubs
 
             var body = status == 200 ? Qualify(reply) : new XElement(Soap + "Fault", reply.Elements());
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body));
-            var bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            Reply(context, status, envelope.ToString(SaveOptions.DisableFormatting));
         }
 
         private object Invoke(string op, IList<XElement> args, HttpListenerContext context)

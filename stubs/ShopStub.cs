@@ -7,14 +7,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace Stubs
 {
-    public class ShopStub : IDisposable
+    public class ShopStub : HttpStub
     {
-        private readonly HttpListener _listener = new HttpListener();
         private readonly XElement _data;
         private readonly string _uploadFolder;
         private readonly TextWriter _log;
@@ -27,28 +25,10 @@ namespace Stubs
             _data = XElement.Load(dataFile);
             _uploadFolder = uploadFolder;
             _log = log;
-            _listener.Prefixes.Add(prefix);
-            _listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            Listen(prefix);
         }
 
-        public void Dispose()
-        {
-            _listener.Close();
-        }
-
-        private void Serve()
-        {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = _listener.GetContext(); }
-                catch (Exception) { return; }
-                Handle(context);
-            }
-        }
-
-        private void Handle(HttpListenerContext context)
+        protected override void Handle(HttpListenerContext context)
         {
             var request = context.Request;
             var path = request.Url.AbsolutePath.Trim('/').Split('/');
@@ -77,12 +57,7 @@ namespace Stubs
                 reply = ex.Message;
             }
 
-            var bytes = Encoding.UTF8.GetBytes(reply);
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            Reply(context, status, reply);
         }
 
         private void SaveCustomerNumber(string contactId, string number, bool overwrite)

@@ -33,6 +33,7 @@ namespace Economic.Tests
             Assert.Equal("6", (string)order.Element("DebtorHandle").Element("Number"));
             Assert.Equal(new[] { "B-100", "P-10" }, _standIns.Economic.Records("OrderLine").Select(l => (string)l.Element("ProductHandle").Element("Number")));
             Assert.Equal("6", _standIns.Shop.CustomerNumbers["42"]);
+            Assert.Contains("Debtor_CreateFromData [X-EconomicAppIdentifier: Economic/1.0 (", _standIns.EconomicLog.ToString());
 
             // The shop now sends the customer number with the next order, and a new e-mail address.
             var again = XDocument.Load(SampleOrder);
@@ -44,6 +45,19 @@ namespace Economic.Tests
             Assert.Equal(3, _standIns.Economic.Records("Debtor").Count);
             Assert.Equal("maria@holm.example", (string)debtor.Element("Email"));
             Assert.Equal(1, _standIns.Economic.Records("DebtorContact").Count(c => (string)c.Element("Name") == "Maria Holm"));
+        }
+
+        [Fact]
+        public void ACustomerNumberThatEconomicDoesNotKnowIsReplacedInTheShop()
+        {
+            _standIns.Shop.CustomerNumbers["42"] = "77";
+            var order = XDocument.Load(SampleOrder);
+            order.Root.Element("customer").SetAttributeValue("number", "77");
+
+            var run = _program.Run("import", _program.WriteFile("unknown.xml", order.ToString()));
+
+            Assert.Contains("Sales order number: 1", run.Output);
+            Assert.Equal("6", _standIns.Shop.CustomerNumbers["42"]);
         }
 
         private const string OrderComponent =

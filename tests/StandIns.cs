@@ -11,13 +11,15 @@ namespace Economic.Tests
     public sealed class StandIns : IDisposable
     {
         public readonly EconomicStub Economic;
+        /// <summary>What the e-conomic stand-in printed: a line per request.</summary>
+        public readonly StringWriter EconomicLog = new StringWriter();
         public readonly ShopStub Shop;
         public readonly string Uploads = Path.Combine(Path.GetTempPath(), "economic-tests-" + Guid.NewGuid().ToString("N"));
 
         public StandIns()
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory;
-            Economic = new EconomicStub(Stubs.Program.EconomicPrefix, Path.Combine(folder, "economic-data.xml"), TextWriter.Null);
+            Economic = new EconomicStub(Stubs.Program.EconomicPrefix, Path.Combine(folder, "economic-data.xml"), TextWriter.Synchronized(EconomicLog));
             Shop = new ShopStub(Stubs.Program.ShopPrefix, Path.Combine(folder, "shop-data.xml"), Uploads, TextWriter.Null);
         }
 
