@@ -18,9 +18,6 @@ namespace Selletec.ErpLink.Contracts
 
         public ServiceAgent(string url)
         {
-            if (url == null)
-                throw new ArgumentNullException("url");
-
             _url = url.TrimEnd('/') + "/";
         }
 

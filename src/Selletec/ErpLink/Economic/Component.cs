@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -15,7 +14,6 @@ namespace Selletec.ErpLink.Economic
         private const string EDITABLE_ATTRIBUTE = "editable";
         private const string STORE_ATTRIBUTE = "store";
         private const string VARIABLE_ATTRIBUTE = "variable";
-        private const string TYPE_ATTRIBUTE = "type";
         private const string SEARCH_ELEMENT = "search";
         private const string DATA_ELEMENT = "data";
         private const string BIND_ELEMENT = "bind";
@@ -85,16 +83,12 @@ namespace Selletec.ErpLink.Economic
         }
 
         /// <summary>
-        /// The element's text, converted to the System type that its <c>type</c> attribute names
-        /// (for example Int32 or Decimal); a string without one.
+        /// The static value of an argument or updated field: the element's text, as the API's
+        /// number, name and text parameters take it.
         /// </summary>
         public static object ParseXmlField(XmlElement element)
         {
-            var typeName = element.GetAttribute(TYPE_ATTRIBUTE);
-            if (String.IsNullOrEmpty(typeName))
-                return element.InnerText;
-
-            return Convert.ChangeType(element.InnerText, Type.GetType("System." + typeName, true), CultureInfo.InvariantCulture);
+            return element.InnerText;
         }
 
         private static IEnumerable<XmlElement> Children(XmlElement element)
