@@ -71,17 +71,16 @@ namespace Stubs
                 var result = Invoke(op, call.Elements().ToList(), context);
                 if (result != null)
                     response.Add(new XElement(op + "Result", result is XElement ? ((XElement)result).Elements() : result));
-                reply = response;
+                reply = Qualify(response);
             }
             catch (Exception ex)
             {
                 _log.WriteLine("  fault: " + ex.Message);
                 status = 500;
-                reply = new XElement("Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message), new XElement("detail"));
+                reply = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message), new XElement("detail"));
             }
 
-            var body = status == 200 ? Qualify(reply) : new XElement(Soap + "Fault", reply.Elements());
-            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body));
+            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", reply));
             Reply(context, status, envelope.ToString(SaveOptions.DisableFormatting));
         }
 
