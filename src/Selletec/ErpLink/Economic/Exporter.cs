@@ -131,8 +131,9 @@ namespace Selletec.ErpLink.Economic
 
         private static bool CheckProductGroup(ICollection<int> productGroups, ProductData productData)
         {
-            // An empty group list means every group is allowed.
-            return !productGroups.Any() || productGroups.Contains(productData.ProductGroupHandle.Number);
+            // An empty group list means every group is allowed; otherwise a product without a group
+            // is left out.
+            return !productGroups.Any() || (productData.ProductGroupHandle != null && productGroups.Contains(productData.ProductGroupHandle.Number));
         }
 
         private static List<int> ParseProductGroups(EconomicExportQuery query)
