@@ -42,9 +42,8 @@ namespace EconomicInvoice
                 writer.WriteAttributeString("ordrenummer", ordrenummer);
             }, delegate(XmlDocument doc)
             {
-                // A missing attribute throws here and is caught below, so the method returns
-                // false; m_ordreinfo may then hold a partly filled object, and later calls are
-                // refused.
+                // A missing attribute throws here and is logged below, so the method returns
+                // false; m_ordreinfo is then cleared, and the instance may read again.
                 try
                 {
                     XmlNode ordrenode = doc.SelectSingleNode("datarep/ordre");
@@ -81,9 +80,10 @@ namespace EconomicInvoice
 
                     return true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    log.Error(String.Format("Order reply could not be read. [Order: \"{0}\"]", ordrenummer), ex);
+                    m_ordreinfo = null;
                 }
                 return false;
             });

@@ -30,8 +30,8 @@ namespace EconomicInvoice
                 writer.WriteAttributeString("kundenr", kundenr.ToString());
             }, delegate(XmlDocument doc)
             {
-                // A missing attribute or a non-numeric kundenr throws, is caught, and yields
-                // false; kundenr may already be updated when besked fails.
+                // A missing attribute or a non-numeric kundenr throws, is logged, and yields
+                // false; both are read before either is stored, so a failed read changes neither.
                 try
                 {
                     XmlNode reqnode = doc.SelectSingleNode("datarep/email");
@@ -40,14 +40,15 @@ namespace EconomicInvoice
                         return false;
                     }
 
+                    string besked = reqnode.Attributes["besked"].Value;
                     m_kundenr = Convert.ToInt32(reqnode.Attributes["kundenr"].Value);
-                    m_besked = reqnode.Attributes["besked"].Value;
+                    m_besked = besked;
 
                     return true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    log.Error(String.Format("E-mail reply could not be read. [Customer: {0}]", kundenr), ex);
                 }
                 return false;
             });
