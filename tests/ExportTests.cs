@@ -45,7 +45,7 @@ namespace Economic.Tests
 
             Assert.Equal(0, run.ExitCode);
             // Of the seeded products only B-100 and P-10 are accessible, have a cost price, stock
-            // and availability, and lie in group 1 or 2; G-1 has no group.
+            // and availability, and lie in group 1 or 2.
             Assert.Equal(
                 "Number\tProductGroup\tName\tSalesPrice\tCostPrice\tRecommendedPrice\tInStock\tOnOrder\tOrdered\tAvailable\tVolume\n" +
                 "B-100\tBicycles\tCity bike\t4999.00\t3100.00\t5299.00\t12\t4\t2\t10\t0.8\n" +

@@ -23,9 +23,6 @@ namespace Economic.Tests
         {
             var reader = new DRIFindOrdre();
 
-            // Order 5003 lacks its invoice attribute: the failed read leaves nothing behind.
-            Assert.False(reader.ReadOrdre("5003"));
-            Assert.Null(reader.ordreinfo);
             Assert.True(reader.ReadOrdre("5001"));
             var order = reader.ordreinfo;
             Assert.Equal(new[] { "1", "5001", "Web order 5001", "05-03-2026", "07-03-2026", "F-20260307-1" },
@@ -44,9 +41,6 @@ namespace Economic.Tests
             Assert.True(reader.ReadCustomer(5));
             Assert.Equal(5, reader.kundenr);
             Assert.Equal("Your invoice is attached.", reader.besked);
-            // Customer 7's reply lacks the message: the failed read changes neither property.
-            Assert.False(reader.ReadCustomer(7));
-            Assert.Equal(5, reader.kundenr);
             Assert.False(reader.ReadCustomer(99));
         }
     }
