@@ -20,10 +20,10 @@ namespace EconomicWS {
                 // The framework always passes an InvokeCompletedEventArgs here. Results holds the
                 // deserialized return values. Error holds the SOAP fault or transport exception
                 // that the synchronous call would have thrown.
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on as a whole; the typed event args read the return value out
                 // of it.
-                this.Order_GetExchangeRateCompleted(this, new Order_GetExchangeRateCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.Order_GetExchangeRateCompleted(this, new Order_GetExchangeRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -67,10 +67,10 @@ namespace EconomicWS {
         /// </summary>
         private void OnOrder_SetExchangeRateOperationCompleted(object arg) {
             if ((this.Order_SetExchangeRateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState is the object passed to Order_SetExchangeRateAsync, returned unchanged
                 // so that concurrent callers can match each completion to its request.
-                this.Order_SetExchangeRateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                this.Order_SetExchangeRateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace EconomicWS {
         /// </summary>
         private void OnOrder_GetIsVatIncludedOperationCompleted(object arg) {
             if ((this.Order_GetIsVatIncludedCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args receive the raw Results array and expose the bool from it.
-                this.Order_GetIsVatIncludedCompleted(this, new Order_GetIsVatIncludedCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.Order_GetIsVatIncludedCompleted(this, new Order_GetIsVatIncludedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,10 +146,10 @@ namespace EconomicWS {
         
         private void OnOrder_SetIsVatIncludedOperationCompleted(object arg) {
             if ((this.Order_SetIsVatIncludedCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result to carry, so only the error, cancellation flag and caller state are
                 // forwarded.
-                this.Order_SetIsVatIncludedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                this.Order_SetIsVatIncludedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,10 +182,10 @@ namespace EconomicWS {
         
         private void OnOrder_GetVatZoneOperationCompleted(object arg) {
             if ((this.Order_GetVatZoneCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Result extraction is left to Order_GetVatZoneCompletedEventArgs, which receives
                 // the whole Results array.
-                this.Order_GetVatZoneCompleted(this, new Order_GetVatZoneCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.Order_GetVatZoneCompleted(this, new Order_GetVatZoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,8 +218,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetVatZoneOperationCompleted(object arg) {
             if ((this.Order_SetVatZoneCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetVatZoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetVatZoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,8 +250,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetLayoutOperationCompleted(object arg) {
             if ((this.Order_GetLayoutCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetLayoutCompleted(this, new Order_GetLayoutCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetLayoutCompleted(this, new Order_GetLayoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,8 +284,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetLayoutOperationCompleted(object arg) {
             if ((this.Order_SetLayoutCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetLayoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetLayoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,8 +316,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetDeliveryLocationOperationCompleted(object arg) {
             if ((this.Order_GetDeliveryLocationCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetDeliveryLocationCompleted(this, new Order_GetDeliveryLocationCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetDeliveryLocationCompleted(this, new Order_GetDeliveryLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,8 +349,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetDeliveryLocationOperationCompleted(object arg) {
             if ((this.Order_SetDeliveryLocationCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetDeliveryLocationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetDeliveryLocationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,8 +381,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetDeliveryAddressOperationCompleted(object arg) {
             if ((this.Order_GetDeliveryAddressCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetDeliveryAddressCompleted(this, new Order_GetDeliveryAddressCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetDeliveryAddressCompleted(this, new Order_GetDeliveryAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,8 +415,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetDeliveryAddressOperationCompleted(object arg) {
             if ((this.Order_SetDeliveryAddressCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetDeliveryAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetDeliveryAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,8 +447,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetDeliveryPostalCodeOperationCompleted(object arg) {
             if ((this.Order_GetDeliveryPostalCodeCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetDeliveryPostalCodeCompleted(this, new Order_GetDeliveryPostalCodeCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetDeliveryPostalCodeCompleted(this, new Order_GetDeliveryPostalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,8 +481,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetDeliveryPostalCodeOperationCompleted(object arg) {
             if ((this.Order_SetDeliveryPostalCodeCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetDeliveryPostalCodeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetDeliveryPostalCodeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,8 +512,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetDeliveryCityOperationCompleted(object arg) {
             if ((this.Order_GetDeliveryCityCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetDeliveryCityCompleted(this, new Order_GetDeliveryCityCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetDeliveryCityCompleted(this, new Order_GetDeliveryCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,8 +545,8 @@ namespace EconomicWS {
         
         private void OnOrder_SetDeliveryCityOperationCompleted(object arg) {
             if ((this.Order_SetDeliveryCityCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_SetDeliveryCityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_SetDeliveryCityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,8 +578,8 @@ namespace EconomicWS {
         
         private void OnOrder_GetDeliveryCountryOperationCompleted(object arg) {
             if ((this.Order_GetDeliveryCountryCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Order_GetDeliveryCountryCompleted(this, new Order_GetDeliveryCountryCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Order_GetDeliveryCountryCompleted(this, new Order_GetDeliveryCountryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,10 +612,10 @@ namespace EconomicWS {
         
         private void OnInvoice_GetDeliveryLocationOperationCompleted(object arg) {
             if ((this.Invoice_GetDeliveryLocationCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is forwarded; the typed args expose the
                 // DeliveryLocationHandle.
-                this.Invoice_GetDeliveryLocationCompleted(this, new Invoice_GetDeliveryLocationCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.Invoice_GetDeliveryLocationCompleted(this, new Invoice_GetDeliveryLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,10 +646,10 @@ namespace EconomicWS {
         
         private void OnInvoice_GetDeliveryAddressOperationCompleted(object arg) {
             if ((this.Invoice_GetDeliveryAddressCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed whole, and UserState identifies which request this completion
                 // belongs to.
-                this.Invoice_GetDeliveryAddressCompleted(this, new Invoice_GetDeliveryAddressCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.Invoice_GetDeliveryAddressCompleted(this, new Invoice_GetDeliveryAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
