@@ -119,8 +119,7 @@ namespace Selletec.ErpLink.Economic
 
         private static XElement CreateRowXml(Tuple<string, string>[] row)
         {
-            var product = new XElement("Product", row.Select(CreateFieldXml));
-            return product;
+            return new XElement("Product", row.Select(CreateFieldXml));
         }
 
         private static XElement CreateFieldXml(Tuple<string, string> field)
